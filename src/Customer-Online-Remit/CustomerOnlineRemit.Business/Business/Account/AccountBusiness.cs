@@ -1,0 +1,44 @@
+using CustomerOnlineRemit.Common.Model;
+using CustomerOnlineRemit.Common.Model.Account;
+using CustomerOnlineRemit.Common.Model.Customer;
+using CustomerOnlineRemit.Repository.Repository.Account;
+using System;
+using System.Threading.Tasks;
+
+namespace CustomerOnlineRemit.Business.Business.Account
+{
+    public class AccountBusiness : IAccountBusiness
+    {
+        public async Task<LoginResponse> DoLoginAsync(LoginModel loginModel)
+        {
+            var response = await AccountRepository.DoLoginAsync(loginModel);
+            return response;
+
+        }
+
+        public async Task<CustomerReceiverModel> GetCustomerReceiverList(bool ShowAll, LoginResponse loginDetails)
+        {
+            var response = await AccountRepository.GetCustomerReceiverList(ShowAll, loginDetails);
+            return response;
+        }
+
+        public async Task<CustomerTransactionList> GetCustomerTransactionList(bool ShowAll, LoginResponse loginDetails)
+        {
+            var response = await AccountRepository.GetCustomerTransactionList(ShowAll, loginDetails);
+            return response;
+        }
+
+        public async Task<DropDownModel> GetDynamicDropDown(string flag, LoginResponse loginDetails, string selectedValue1 = "")
+        {
+            var response = await AccountRepository.GetDynamicDropDown(flag, loginDetails, selectedValue1);
+            return response;
+        }
+    }
+    public interface IAccountBusiness
+    {
+        public Task<LoginResponse> DoLoginAsync(LoginModel loginModel);
+        public Task<CustomerReceiverModel> GetCustomerReceiverList(bool ShowAll, LoginResponse loginDetails);
+        public Task<CustomerTransactionList> GetCustomerTransactionList(bool ShowAll, LoginResponse loginDetails);
+        public Task<DropDownModel> GetDynamicDropDown(string flag, LoginResponse loginDetails, string selectedValue1 = "");
+    }
+}
