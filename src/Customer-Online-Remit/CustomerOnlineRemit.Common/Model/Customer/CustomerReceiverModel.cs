@@ -1,0 +1,5 @@
+namespace CustomerOnlineRemit.Common.Model.Customer
+{
+    public record CustomerReceiverModel(string[] ReceiverList);
+    public record CustomerTransactionList(string[] TransactionList);
+}

@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+namespace CustomerOnlineRemit.Common.Model
+{
+    public record DropDownModel(Dictionary<string, string> Items);
+}
