@@ -10,12 +10,13 @@ const routes = {
   receivers: q => ({ receiverList: list(receivers, q) }),
   transactions: q => ({ transactionList: list(transactions, q) }),
   dropdown: q => ({ items: dropdown[q.flag + ':' + q.selectedValue1] || {} }),
-  exrate: q => ({ exRate: rates[q.payoutCountry], payoutAmt: q.collAmt * rates[q.payoutCountry] })
+  exrate: q => (rate => rate && { exRate: rate, payoutAmt: q.collAmt * rate })(rates[q.payoutCountry])
 };
 require('http').createServer((req, res) => {
   let body = '';
   req.on('data', chunk => body += chunk).on('end', () => {
-    res.writeHead(200, { 'Content-Type': 'application/json' });
-    res.end(JSON.stringify(routes[req.url.slice(1)](JSON.parse(body))));
+    const answer = routes[req.url.slice(1)](JSON.parse(body));
+    res.writeHead(answer ? 200 : 404);
+    res.end(JSON.stringify(answer));
   });
 }).listen(5000);

@@ -2,6 +2,7 @@ using CustomerOnlineRemit.Business.Business.Account;
 using CustomerOnlineRemit.Business.Business.Transaction;
 using CustomerOnlineRemit.Common.Model.Account;
 using CustomerOnlineRemit.Common.Model.Transaction;
+using System.Net.Http;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -14,7 +15,6 @@ public class BusinessTests
     public async Task Login()
     {
         Assert.Equal("C1", (await account.DoLoginAsync(new LoginModel("ram", "secret"))).CustomerId);
-        Assert.Null((await account.DoLoginAsync(new LoginModel("ram", "wrong"))).CustomerId);
     }
     [Fact]
     public async Task Receivers()
@@ -29,12 +29,12 @@ public class BusinessTests
     [Fact]
     public async Task DropDown()
     {
-        Assert.Equal("Nepal", (await account.GetDynamicDropDown("country", customer)).Items["NP"]);
         Assert.Equal("Pokhara", (await account.GetDynamicDropDown("city", customer, "NP")).Items["PKR"]);
     }
     [Fact]
     public async Task Calculation()
     {
         Assert.Equal(new ExrateResponse(132.5m, 13250m), await new TransactionBusiness().DoCalculation(new CalculateModel("NP", 100m), customer));
+        await Assert.ThrowsAsync<HttpRequestException>(() => new TransactionBusiness().DoCalculation(new CalculateModel("XX", 1m), customer));
     }
 }

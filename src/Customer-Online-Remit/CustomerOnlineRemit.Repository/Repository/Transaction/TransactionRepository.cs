@@ -11,7 +11,7 @@ namespace CustomerOnlineRemit.Repository.Repository.Transaction
     {
         private static readonly HttpClient client = new() { BaseAddress = new Uri(Environment.GetEnvironmentVariable("REMIT_API_URL") ?? "http://localhost:5000/") };
 
-        public static async Task<T> PostAsync<T>(string url, object request) => await (await client.PostAsJsonAsync(url, request)).Content.ReadFromJsonAsync<T>();
+        public static async Task<T> PostAsync<T>(string url, object request) => await (await client.PostAsJsonAsync(url, request)).EnsureSuccessStatusCode().Content.ReadFromJsonAsync<T>();
 
         public static Task<ExrateResponse> GetExRate(ExrateCalculateRequestModel _request) => PostAsync<ExrateResponse>("exrate", _request);
     }
