@@ -11,27 +11,23 @@ namespace CustomerOnlineRemit.Business.Business.Account
     {
         public async Task<LoginResponse> DoLoginAsync(LoginModel loginModel)
         {
-            var response = await AccountRepository.DoLoginAsync(loginModel);
-            return response;
+            return await AccountRepository.DoLoginAsync(loginModel);
 
         }
 
         public async Task<CustomerReceiverModel> GetCustomerReceiverList(bool ShowAll, LoginResponse loginDetails)
         {
-            var response = await AccountRepository.GetCustomerReceiverList(ShowAll, loginDetails);
-            return response;
+            return await AccountRepository.GetCustomerReceiverList(ShowAll, loginDetails);
         }
 
         public async Task<CustomerTransactionList> GetCustomerTransactionList(bool ShowAll, LoginResponse loginDetails)
         {
-            var response = await AccountRepository.GetCustomerTransactionList(ShowAll, loginDetails);
-            return response;
+            return await AccountRepository.GetCustomerTransactionList(ShowAll, loginDetails);
         }
 
         public async Task<DropDownModel> GetDynamicDropDown(string flag, LoginResponse loginDetails, string selectedValue1 = "")
         {
-            var response = await AccountRepository.GetDynamicDropDown(flag, loginDetails, selectedValue1);
-            return response;
+            return await AccountRepository.GetDynamicDropDown(flag, loginDetails, selectedValue1);
         }
     }
     public interface IAccountBusiness
